@@ -16,10 +16,9 @@ public class SlotUI : MonoBehaviour {
     public new void Awake ( ) { Manager = ( GameManager ) FindObjectOfType ( typeof ( GameManager ) ); }
 
     public new void SendSearch ( ) {
-        var Condition = true;
         // A search starts only while the game runs and none is already under way, so repeated
         // clicks never stack searches.
-        if ( Manager.IsRunning == Condition &&!Manager.IsSearching  )
+        if ( Manager.IsRunning && !Manager.IsSearching )
             Manager. SearchForBlocks ( SlotID );
     }
     public new void Main ( ) {
