@@ -7,8 +7,6 @@ public class SlotUI : MonoBehaviour {
     [HideInInspector]
     public GameManager Manager;
 
-    public SlotUI ( ) { }
-
     /// <summary>
     /// Looks up the scene's GameManager once at startup; SendSearch dereferences Manager, so a
     /// scene without one makes every search call throw.
